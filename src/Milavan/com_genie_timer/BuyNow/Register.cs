@@ -1,0 +1,69 @@
+using System;
+using System.Diagnostics;
+using System.ComponentModel;
+
+using Microsoft.Win32;
+
+namespace BuyNow
+{
+	/// <summary>
+	/// This class handles the registration process
+	/// </summary>
+	class Register
+	{
+        public void BuyNow()
+		{
+			string defaultURL = regGetBuyURL();
+			if (string.IsNullOrEmpty(defaultURL))
+			{
+				defaultURL = ProductInfo.DefaultBuyUrl;
+			}
+
+			try
+			{
+				Process.Start("IEXPLORE.EXE", defaultURL);
+			}
+			catch (Win32Exception error)
+			{
+				System.Diagnostics.Trace.WriteLine(error.Message);
+			}
+		}
+
+       
+		private string regGetBuyURL()
+		{
+			string publisher = ProductInfo.Publisher;
+			string appName = ProductInfo.ApplicationName;
+			string addInVer = ProductInfo.VersionForRegister;
+
+			string urlName = "";
+			
+			string keyName = @"SOFTWARE\Digital River\SoftwarePassport\" +
+				publisher + @"\" +
+				appName + @"\" +
+				addInVer;
+			
+			try
+			{
+				RegistryKey userKey;
+				userKey = Registry.LocalMachine.OpenSubKey( keyName );
+				
+				if ( userKey == null )
+				{
+					userKey = Registry.CurrentUser.OpenSubKey( keyName );
+				}
+				
+				if ( userKey != null )
+				{
+					urlName = (string) userKey.GetValue("BuyURL");
+				}
+			}
+			catch (Exception error)
+			{
+				System.Diagnostics.Trace.WriteLine(error.Message);
+			}
+
+			return urlName;
+		}
+	}
+}
