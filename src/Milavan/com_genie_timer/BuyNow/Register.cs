@@ -13,15 +13,15 @@ namespace BuyNow
 	{
         public void BuyNow()
 		{
-			string defaultURL = regGetBuyURL();
-			if (string.IsNullOrEmpty(defaultURL))
+			string buyURL = regGetBuyURL();
+			if (string.IsNullOrEmpty(buyURL))
 			{
-				defaultURL = ProductInfo.DefaultBuyUrl;
+				buyURL = ProductInfo.DefaultBuyUrl;
 			}
 
 			try
 			{
-				Process.Start("IEXPLORE.EXE", defaultURL);
+				Process.Start("IEXPLORE.EXE", buyURL);
 			}
 			catch (Win32Exception error)
 			{
@@ -36,7 +36,7 @@ namespace BuyNow
 			string appName = ProductInfo.ApplicationName;
 			string addInVer = ProductInfo.VersionForRegister;
 
-			string urlName = "";
+			string buyURL = "";
 			
 			string keyName = @"SOFTWARE\Digital River\SoftwarePassport\" +
 				publisher + @"\" +
@@ -55,7 +55,7 @@ namespace BuyNow
 				
 				if ( userKey != null )
 				{
-					urlName = (string) userKey.GetValue("BuyURL");
+					buyURL = (string) userKey.GetValue("BuyURL");
 				}
 			}
 			catch (Exception error)
@@ -63,7 +63,7 @@ namespace BuyNow
 				System.Diagnostics.Trace.WriteLine(error.Message);
 			}
 
-			return urlName;
+			return buyURL;
 		}
 	}
 }
