@@ -45,17 +45,17 @@ namespace BuyNow
 			
 			try
 			{
-				RegistryKey userKey;
-				userKey = Registry.LocalMachine.OpenSubKey( keyName );
+				RegistryKey regKey;
+				regKey = Registry.LocalMachine.OpenSubKey( keyName );
 				
-				if ( userKey == null )
+				if ( regKey == null )
 				{
-					userKey = Registry.CurrentUser.OpenSubKey( keyName );
+					regKey = Registry.CurrentUser.OpenSubKey( keyName );
 				}
 				
-				if ( userKey != null )
+				if ( regKey != null )
 				{
-					buyURL = (string) userKey.GetValue("BuyURL");
+					buyURL = (string) regKey.GetValue("BuyURL");
 				}
 			}
 			catch (Exception error)
