@@ -34,14 +34,14 @@ namespace BuyNow
 		{
 			string publisher = ProductInfo.Publisher;
 			string appName = ProductInfo.ApplicationName;
-			string addInVer = ProductInfo.VersionForRegister;
+			string version = ProductInfo.VersionForRegister;
 
 			string buyURL = "";
 			
 			string keyName = @"SOFTWARE\Digital River\SoftwarePassport\" +
 				publisher + @"\" +
 				appName + @"\" +
-				addInVer;
+				version;
 			
 			try
 			{
